@@ -12,7 +12,7 @@ public class RhinoBuildConstantsTests
         Assert.StartsWith(MAJOR_MINOR_VERSION_STRING + ".", VERSION_STRING);
         Assert.Equal(MAJOR_MINOR_VERSION_STRING, MAJOR_VERSION + "." + MINOR_VERSION);
         Assert.Equal(MAJOR_VERSION_STRING, MAJOR_VERSION.ToString());
-        Assert.Equal(date.ToString("yy") + date.DayOfYear.ToString("000"), fields[2]);
+        Assert.Equal((YEAR % 100).ToString("00") + date.DayOfYear.ToString("000"), fields[2]);
         Assert.StartsWith(HOUR.ToString("00") + MINUTE.ToString("00"), fields[3]);
     }
 
